@@ -6,14 +6,14 @@ using System.Windows.Forms;
 	public partial class IMapCenterServiceservice : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
 		/// <summary>
-		/// If nothing is subscribed to ac, the completion is dropped, including any server or
+		/// If nothing is subscribed to AuthModifyUserPasswordCompleted, the completion is dropped, including any server or
 		/// transport error in invokeArgs.Error. Async callers must subscribe before starting the
 		/// call to see failures at all.
 		/// </summary>
 		private void OnAuthModifyUserPasswordOperationCompleted(object arg) {
-			if ((this.ac != null)) {
+			if ((this.AuthModifyUserPasswordCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ac(this, new AuthModifyUserPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AuthModifyUserPasswordCompleted(this, new AuthModifyUserPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -77,15 +77,15 @@ using System.Windows.Forms;
 		}
 		
 		/// <summary>
-		/// ad is read in the null check and again in the call. Only subscribe or unsubscribe on the
+		/// AuthDeleteUserCompleted is read in the null check and again in the call. Only subscribe or unsubscribe on the
 		/// thread that receives completions, or the second read may find it null.
 		/// </summary>
 		private void OnAuthDeleteUserOperationCompleted(object arg) {
 			// With no subscriber, the result and any error of AuthDeleteUser are silently
 			// discarded.
-			if ((this.ad != null)) {
+			if ((this.AuthDeleteUserCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ad(this, new AuthDeleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AuthDeleteUserCompleted(this, new AuthDeleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -126,10 +126,10 @@ using System.Windows.Forms;
 		}
 		
 		private void OnAuthGetUsersListOperationCompleted(object arg) {
-			// If ae is unsubscribed, the users list and any error are lost.
-			if ((this.ae != null)) {
+			// If AuthGetUsersListCompleted is unsubscribed, the users list and any error are lost.
+			if ((this.AuthGetUsersListCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ae(this, new AuthGetUsersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AuthGetUsersListCompleted(this, new AuthGetUsersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -172,10 +172,10 @@ using System.Windows.Forms;
 		}
 		
 		private void OnAuthCreateGroupOperationCompleted(object arg) {
-			// Without a subscriber to af, creation errors go unseen.
-			if ((this.af != null)) {
+			// Without a subscriber to AuthCreateGroupCompleted, creation errors go unseen.
+			if ((this.AuthCreateGroupCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.af(this, new AuthCreateGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AuthCreateGroupCompleted(this, new AuthCreateGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -212,10 +212,10 @@ using System.Windows.Forms;
 		}
 		
 		private void OnAuthGetGroupOperationCompleted(object arg) {
-			// ag must be subscribed to receive the group data or its error.
-			if ((this.ag != null)) {
+			// AuthGetGroupCompleted must be subscribed to receive the group data or its error.
+			if ((this.AuthGetGroupCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ag(this, new AuthGetGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AuthGetGroupCompleted(this, new AuthGetGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -255,10 +255,10 @@ using System.Windows.Forms;
 		}
 		
 		private void OnAuthModifyGroupOperationCompleted(object arg) {
-			// Without a subscriber to ah, the result of the change is dropped.
-			if ((this.ah != null)) {
+			// Without a subscriber to AuthModifyGroupCompleted, the result of the change is dropped.
+			if ((this.AuthModifyGroupCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ah(this, new AuthModifyGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AuthModifyGroupCompleted(this, new AuthModifyGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -294,10 +294,10 @@ using System.Windows.Forms;
 		}
 		
 		private void OnAuthDeleteGroupOperationCompleted(object arg) {
-			// Without a subscriber to ai, a failed deletion leaves no trace.
-			if ((this.ai != null)) {
+			// Without a subscriber to AuthDeleteGroupCompleted, a failed deletion leaves no trace.
+			if ((this.AuthDeleteGroupCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ai(this, new AuthDeleteGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AuthDeleteGroupCompleted(this, new AuthDeleteGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -330,10 +330,10 @@ using System.Windows.Forms;
 		}
 		
 		private void OnAuthGetGroupsListOperationCompleted(object arg) {
-			// If aj is null, the groups list is discarded.
-			if ((this.aj != null)) {
+			// If AuthGetGroupsListCompleted is null, the groups list is discarded.
+			if ((this.AuthGetGroupsListCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.aj(this, new AuthGetGroupsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AuthGetGroupsListCompleted(this, new AuthGetGroupsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -413,11 +413,11 @@ using System.Windows.Forms;
 		}
 		
 		private void OnRenderMapOnImageByPointOperationCompleted(object arg) {
-			// ak must be subscribed before the render starts, or the image and any render error
+			// RenderMapOnImageByPointCompleted must be subscribed before the render starts, or the image and any render error
 			// are lost.
-			if ((this.ak != null)) {
+			if ((this.RenderMapOnImageByPointCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.ak(this, new RenderMapOnImageByPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.RenderMapOnImageByPointCompleted(this, new RenderMapOnImageByPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -493,10 +493,10 @@ using System.Windows.Forms;
 		}
 		
 		private void OnRenderMapOnImageByRectOperationCompleted(object arg) {
-			// An unsubscribed al drops the rectangle render result.
-			if ((this.al != null)) {
+			// An unsubscribed RenderMapOnImageByRectCompleted drops the rectangle render result.
+			if ((this.RenderMapOnImageByRectCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.al(this, new RenderMapOnImageByRectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.RenderMapOnImageByRectCompleted(this, new RenderMapOnImageByRectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -578,10 +578,10 @@ using System.Windows.Forms;
 		}
 		
 		private void OnRenderSplitMapOnImageByPointOperationCompleted(object arg) {
-			// Without a subscriber to am, the tiles and any error are discarded.
-			if ((this.am != null)) {
+			// Without a subscriber to RenderSplitMapOnImageByPointCompleted, the tiles and any error are discarded.
+			if ((this.RenderSplitMapOnImageByPointCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.am(this, new RenderSplitMapOnImageByPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.RenderSplitMapOnImageByPointCompleted(this, new RenderSplitMapOnImageByPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 	}

@@ -49,9 +49,9 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     private void OnGetDatabaseListOperationCompleted(object arg) {
         // When the field checked here is null, the completion is dropped. No error or result is
         // kept for later.
-        if ((this.bf != null)) {
+        if ((this.GetDatabaseListCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bf(this, new GetDatabaseListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetDatabaseListCompleted(this, new GetDatabaseListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -94,9 +94,9 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnGetObjectCountOperationCompleted(object arg) {
-        if ((this.bg != null)) {
+        if ((this.GetObjectCountCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bg(this, new GetObjectCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetObjectCountCompleted(this, new GetObjectCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -131,9 +131,9 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnGetObjectFieldsOperationCompleted(object arg) {
-        if ((this.bh != null)) {
+        if ((this.GetObjectFieldsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bh(this, new GetObjectFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetObjectFieldsCompleted(this, new GetObjectFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -205,9 +205,9 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnSetObjectFieldsOperationCompleted(object arg) {
-        if ((this.bi != null)) {
+        if ((this.SetObjectFieldsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bi(this, new SetObjectFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.SetObjectFieldsCompleted(this, new SetObjectFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -269,9 +269,9 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnCreateObjectSetOperationCompleted(object arg) {
-        if ((this.bj != null)) {
+        if ((this.CreateObjectSetCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bj(this, new CreateObjectSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.CreateObjectSetCompleted(this, new CreateObjectSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -316,9 +316,9 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnGetObjectOperationCompleted(object arg) {
-        if ((this.bk != null)) {
+        if ((this.GetObjectCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bk(this, new GetObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetObjectCompleted(this, new GetObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -356,9 +356,9 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnEditObjectOperationCompleted(object arg) {
-        if ((this.bl != null)) {
+        if ((this.EditObjectCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bl(this, new EditObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.EditObjectCompleted(this, new EditObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -417,9 +417,9 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnPostObjectOperationCompleted(object arg) {
-        if ((this.bm != null)) {
+        if ((this.PostObjectCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bm(this, new PostObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.PostObjectCompleted(this, new PostObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -478,9 +478,9 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnPostObjectsOperationCompleted(object arg) {
-        if ((this.bn != null)) {
+        if ((this.PostObjectsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bn(this, new PostObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.PostObjectsCompleted(this, new PostObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -533,9 +533,9 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnAppendObjectOperationCompleted(object arg) {
-        if ((this.bo != null)) {
+        if ((this.AppendObjectCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bo(this, new AppendObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.AppendObjectCompleted(this, new AppendObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -591,9 +591,9 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnAppendObjectsOperationCompleted(object arg) {
-        if ((this.bp != null)) {
+        if ((this.AppendObjectsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bp(this, new AppendObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.AppendObjectsCompleted(this, new AppendObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 }

@@ -64,15 +64,15 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     /// <summary>
-    /// This runs on the captured context. When bq is null the outcome is dropped without notice,
+    /// This runs on the captured context. When DeleteObjectCompleted is null the outcome is dropped without notice,
     /// including Error and the Cancelled flag.
     /// </summary>
     private void OnDeleteObjectOperationCompleted(object arg) {
-        if ((this.bq != null)) {
+        if ((this.DeleteObjectCompleted != null)) {
             // Results, Error, Cancelled and UserState are passed on unchanged. The typed args read
             // the return value from Results.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bq(this, new DeleteObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DeleteObjectCompleted(this, new DeleteObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -124,10 +124,10 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnDeleteObjectsOperationCompleted(object arg) {
-        // As in the DeleteObject handler, the outcome is dropped when br is null.
-        if ((this.br != null)) {
+        // As in the DeleteObject handler, the outcome is dropped when DeleteObjectsCompleted is null.
+        if ((this.DeleteObjectsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.br(this, new DeleteObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DeleteObjectsCompleted(this, new DeleteObjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -169,10 +169,10 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnCancelEditObjectOperationCompleted(object arg) {
-        // The outcome is dropped when bs is null.
-        if ((this.bs != null)) {
+        // The outcome is dropped when CancelEditObjectCompleted is null.
+        if ((this.CancelEditObjectCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bs(this, new CancelEditObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.CancelEditObjectCompleted(this, new CancelEditObjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -213,10 +213,10 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnGetGroupSettingsOperationCompleted(object arg) {
-        // The outcome is dropped when bt is null.
-        if ((this.bt != null)) {
+        // The outcome is dropped when GetGroupSettingsCompleted is null.
+        if ((this.GetGroupSettingsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bt(this, new GetGroupSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetGroupSettingsCompleted(this, new GetGroupSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -257,10 +257,10 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnSetVisibleGroupsOperationCompleted(object arg) {
-        // The outcome is dropped when bu is null.
-        if ((this.bu != null)) {
+        // The outcome is dropped when SetVisibleGroupsCompleted is null.
+        if ((this.SetVisibleGroupsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bu(this, new SetVisibleGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.SetVisibleGroupsCompleted(this, new SetVisibleGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -298,10 +298,10 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnGetVisibleGroupsOperationCompleted(object arg) {
-        // The outcome is dropped when bv is null.
-        if ((this.bv != null)) {
+        // The outcome is dropped when GetVisibleGroupsCompleted is null.
+        if ((this.GetVisibleGroupsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bv(this, new GetVisibleGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetVisibleGroupsCompleted(this, new GetVisibleGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -339,10 +339,10 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnEditGroupOperationCompleted(object arg) {
-        // The outcome is dropped when bw is null.
-        if ((this.bw != null)) {
+        // The outcome is dropped when EditGroupCompleted is null.
+        if ((this.EditGroupCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bw(this, new EditGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.EditGroupCompleted(this, new EditGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -391,10 +391,10 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnPostGroupOperationCompleted(object arg) {
-        // The outcome is dropped when bx is null.
-        if ((this.bx != null)) {
+        // The outcome is dropped when PostGroupCompleted is null.
+        if ((this.PostGroupCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bx(this, new PostGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.PostGroupCompleted(this, new PostGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -443,10 +443,10 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnAppendGroupOperationCompleted(object arg) {
-        // The outcome is dropped when bz is null.
-        if ((this.bz != null)) {
+        // The outcome is dropped when AppendGroupCompleted is null.
+        if ((this.AppendGroupCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bz(this, new AppendGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.AppendGroupCompleted(this, new AppendGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -484,10 +484,10 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnDeleteGroupOperationCompleted(object arg) {
-        // The outcome is dropped when ca is null.
-        if ((this.ca != null)) {
+        // The outcome is dropped when DeleteGroupCompleted is null.
+        if ((this.DeleteGroupCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ca(this, new DeleteGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DeleteGroupCompleted(this, new DeleteGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -529,10 +529,10 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnCancelEditGroupOperationCompleted(object arg) {
-        // The outcome is dropped when cb is null.
-        if ((this.cb != null)) {
+        // The outcome is dropped when CancelEditGroupCompleted is null.
+        if ((this.CancelEditGroupCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cb(this, new CancelEditGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.CancelEditGroupCompleted(this, new CancelEditGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -574,10 +574,10 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnGetGroupIconOperationCompleted(object arg) {
-        // The outcome is dropped when cc is null.
-        if ((this.cc != null)) {
+        // The outcome is dropped when GetGroupIconCompleted is null.
+        if ((this.GetGroupIconCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cc(this, new GetGroupIconCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetGroupIconCompleted(this, new GetGroupIconCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -637,10 +637,10 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     private void OnAddGroupIconOperationCompleted(object arg) {
-        // The outcome is dropped when cd is null.
-        if ((this.cd != null)) {
+        // The outcome is dropped when AddGroupIconCompleted is null.
+        if ((this.AddGroupIconCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cd(this, new AddGroupIconCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.AddGroupIconCompleted(this, new AddGroupIconCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

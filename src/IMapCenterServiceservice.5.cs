@@ -43,16 +43,16 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     /// <summary>
     /// Runs through the SendOrPostCallback handed to InvokeAsync, so it executes on the
     /// synchronization context captured when DeleteGroupIconAsync was called. In Windows Forms that
-    /// is the UI thread if the call started there, so handlers may touch controls directly. When ce
+    /// is the UI thread if the call started there, so handlers may touch controls directly. When DeleteGroupIconCompleted
     /// is null, the outcome is dropped without trace, including any Error.
     /// </summary>
     private void OnDeleteGroupIconOperationCompleted(object arg) {
-        if ((this.ce != null)) {
+        if ((this.DeleteGroupIconCompleted != null)) {
             // The cast holds because InvokeAsync always hands this callback an
             // InvokeCompletedEventArgs. Results, Error, Cancelled and UserState pass through
             // unchanged, so a failed call still reaches the handler with Error set.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ce(this, new DeleteGroupIconCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.DeleteGroupIconCompleted(this, new DeleteGroupIconCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -102,13 +102,13 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
 
     /// <summary>
-    /// When cf is null the result is discarded, and any Error with it, so nothing reports a failed
+    /// When GetGroupIconsCompleted is null the result is discarded, and any Error with it, so nothing reports a failed
     /// background call.
     /// </summary>
     private void OnGetGroupIconsOperationCompleted(object arg) {
-        if ((this.cf != null)) {
+        if ((this.GetGroupIconsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cf(this, new GetGroupIconsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetGroupIconsCompleted(this, new GetGroupIconsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -152,13 +152,13 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
 
     /// <summary>
-    /// Raised on the context captured at CheckUpdateAsync. When cg is null, completion is silent,
+    /// Raised on the context captured at CheckUpdateAsync. When CheckUpdateCompleted is null, completion is silent,
     /// including errors.
     /// </summary>
     private void OnCheckUpdateOperationCompleted(object arg) {
-        if ((this.cg != null)) {
+        if ((this.CheckUpdateCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cg(this, new CheckUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.CheckUpdateCompleted(this, new CheckUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -200,12 +200,12 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
 
     /// <summary>
-    /// When ch is null the completion is dropped, including any Error.
+    /// When GetModifiedFieldsCompleted is null the completion is dropped, including any Error.
     /// </summary>
     private void OnGetModifiedFieldsOperationCompleted(object arg) {
-        if ((this.ch != null)) {
+        if ((this.GetModifiedFieldsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ch(this, new GetModifiedFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetModifiedFieldsCompleted(this, new GetModifiedFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -245,12 +245,12 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
 
     /// <summary>
-    /// When ci is null the completion is dropped, including any Error.
+    /// When GetRemovedFieldsCompleted is null the completion is dropped, including any Error.
     /// </summary>
     private void OnGetRemovedFieldsOperationCompleted(object arg) {
-        if ((this.ci != null)) {
+        if ((this.GetRemovedFieldsCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ci(this, new GetRemovedFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetRemovedFieldsCompleted(this, new GetRemovedFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -309,12 +309,12 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     /// <summary>
-    /// When cj is null the search result is discarded, including any Error.
+    /// When FilterByTextCompleted is null the search result is discarded, including any Error.
     /// </summary>
     private void OnFilterByTextOperationCompleted(object arg) {
-        if ((this.cj != null)) {
+        if ((this.FilterByTextCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cj(this, new FilterByTextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.FilterByTextCompleted(this, new FilterByTextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -362,12 +362,12 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     /// <summary>
-    /// When ck is null the completion is dropped, including any Error.
+    /// When FilterByPointCompleted is null the completion is dropped, including any Error.
     /// </summary>
     private void OnFilterByPointOperationCompleted(object arg) {
-        if ((this.ck != null)) {
+        if ((this.FilterByPointCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ck(this, new FilterByPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.FilterByPointCompleted(this, new FilterByPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -420,12 +420,12 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     /// <summary>
-    /// When cl is null the completion is dropped, including any Error.
+    /// When FilterByRadiusCompleted is null the completion is dropped, including any Error.
     /// </summary>
     private void OnFilterByRadiusOperationCompleted(object arg) {
-        if ((this.cl != null)) {
+        if ((this.FilterByRadiusCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cl(this, new FilterByRadiusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.FilterByRadiusCompleted(this, new FilterByRadiusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -473,12 +473,12 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     /// <summary>
-    /// When cm is null the completion is dropped, including any Error.
+    /// When GetNextResult_FieldSetCompleted is null the completion is dropped, including any Error.
     /// </summary>
     private void OnGetNextResult_FieldSetOperationCompleted(object arg) {
-        if ((this.cm != null)) {
+        if ((this.GetNextResult_FieldSetCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cm(this, new GetNextResult_FieldSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetNextResult_FieldSetCompleted(this, new GetNextResult_FieldSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -528,12 +528,12 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     /// <summary>
-    /// When cn is null the completion is dropped, including any Error.
+    /// When GetNextResult_IDSetCompleted is null the completion is dropped, including any Error.
     /// </summary>
     private void OnGetNextResult_IDSetOperationCompleted(object arg) {
-        if ((this.cn != null)) {
+        if ((this.GetNextResult_IDSetCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cn(this, new GetNextResult_IDSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetNextResult_IDSetCompleted(this, new GetNextResult_IDSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -578,12 +578,12 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     /// <summary>
-    /// When co is null the completion is dropped, including any Error.
+    /// When GetNextResult_PositionSetCompleted is null the completion is dropped, including any Error.
     /// </summary>
     private void OnGetNextResult_PositionSetOperationCompleted(object arg) {
-        if ((this.co != null)) {
+        if ((this.GetNextResult_PositionSetCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.co(this, new GetNextResult_PositionSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetNextResult_PositionSetCompleted(this, new GetNextResult_PositionSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -636,12 +636,12 @@ public partial class IMapCenterServiceservice : System.Web.Services.Protocols.So
     }
     
     /// <summary>
-    /// When cp is null the completion is dropped, including any Error.
+    /// When GetNextResult_SetCompleted is null the completion is dropped, including any Error.
     /// </summary>
     private void OnGetNextResult_SetOperationCompleted(object arg) {
-        if ((this.cp != null)) {
+        if ((this.GetNextResult_SetCompleted != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cp(this, new GetNextResult_SetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.GetNextResult_SetCompleted(this, new GetNextResult_SetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -25,11 +25,11 @@
 		/// so handlers may touch controls directly.
 		/// </summary>
 		private void OnGetNextResult_UpdatedSetOperationCompleted(object arg) {
-			// When cq is null nothing is raised, so the result and any error of this call go
+			// When GetNextResult_UpdatedSetCompleted is null nothing is raised, so the result and any error of this call go
 			// unobserved.
-			if ((this.cq != null)) {
+			if ((this.GetNextResult_UpdatedSetCompleted != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.cq(this, new GetNextResult_UpdatedSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetNextResult_UpdatedSetCompleted(this, new GetNextResult_UpdatedSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -89,9 +89,9 @@
         }
         
         private void OnGetNextResult_RemovedSetOperationCompleted(object arg) {
-            if ((this.cr != null)) {
+            if ((this.GetNextResult_RemovedSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new GetNextResult_RemovedSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNextResult_RemovedSetCompleted(this, new GetNextResult_RemovedSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -144,10 +144,10 @@
         /// was cancelled. The Error and Cancelled flags travel in the arguments.
         /// </summary>
         private void OnSetObjectIDsOperationCompleted(object arg) {
-            // No handler on cs means the outcome is dropped, including any exception in Error.
-            if ((this.cs != null)) {
+            // No handler on SetObjectIDsCompleted means the outcome is dropped, including any exception in Error.
+            if ((this.SetObjectIDsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cs(this, new SetObjectIDsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetObjectIDsCompleted(this, new SetObjectIDsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -191,9 +191,9 @@
         private void OnGetObjectAggregatesOperationCompleted(object arg) {
             // The cast to InvokeCompletedEventArgs holds because InvokeAsync always passes that
             // type to its callback.
-            if ((this.ct != null)) {
+            if ((this.GetObjectAggregatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ct(this, new GetObjectAggregatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetObjectAggregatesCompleted(this, new GetObjectAggregatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -232,9 +232,9 @@
         }
         
         private void OnClearSetFilterOperationCompleted(object arg) {
-            if ((this.cu != null)) {
+            if ((this.ClearSetFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cu(this, new ClearSetFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ClearSetFilterCompleted(this, new ClearSetFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -272,9 +272,9 @@
         }
         
         private void OnEditObjectFieldsOperationCompleted(object arg) {
-            if ((this.cv != null)) {
+            if ((this.EditObjectFieldsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cv(this, new EditObjectFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EditObjectFieldsCompleted(this, new EditObjectFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -312,9 +312,9 @@
         }
         
         private void OnCancelEditObjectFieldsOperationCompleted(object arg) {
-            if ((this.cw != null)) {
+            if ((this.CancelEditObjectFieldsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cw(this, new CancelEditObjectFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelEditObjectFieldsCompleted(this, new CancelEditObjectFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -354,9 +354,9 @@
         }
 
         private void OnSearchInitializeOperationCompleted(object arg) {
-            if ((this.cx != null)) {
+            if ((this.SearchInitializeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cx(this, new SearchInitializeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchInitializeCompleted(this, new SearchInitializeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -394,9 +394,9 @@
         }
         
         private void OnSearchGetCountryListOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.SearchGetCountryListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new SearchGetCountryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchGetCountryListCompleted(this, new SearchGetCountryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,9 +454,9 @@
         }
         
         private void OnSearchSelectCitiesOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.SearchSelectCitiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new SearchSelectCitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchSelectCitiesCompleted(this, new SearchSelectCitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -499,9 +499,9 @@
         }
         
         private void OnSearchGetCityListOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.SearchGetCityListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new SearchGetCityListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchGetCityListCompleted(this, new SearchGetCityListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -547,9 +547,9 @@
         }
         
         private void OnSearchGetCityListExOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.SearchGetCityListExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new SearchGetCityListExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchGetCityListExCompleted(this, new SearchGetCityListExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -585,9 +585,9 @@
         }
         
         private void OnSearchGetItemKindListOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.SearchGetItemKindListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new SearchGetItemKindListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchGetItemKindListCompleted(this, new SearchGetItemKindListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

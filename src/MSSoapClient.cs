@@ -1615,6 +1615,11 @@ public class TSoapTFontParameters {
     public int BackColor;
     
     public int Orientation;
+    
+    public int Charset;
+    
+    [System.Xml.Serialization.SoapElementAttribute(IsNullable=true)]
+    public string Name;
 }
 
 [System.SerializableAttribute()]

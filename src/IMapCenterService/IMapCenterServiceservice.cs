@@ -1,5 +1,3 @@
-namespace IMapCenterService
-{
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -105,14 +103,14 @@ namespace IMapCenterService
         
         /// <summary>
         /// Runs once per finished asynchronous call and receives InvokeCompletedEventArgs. If
-        /// nothing is attached to an, the result, including any error, is dropped without notice.
+        /// nothing is attached to RenderSplitMapOnImageByRectCompleted, the result, including any error, is dropped without notice.
         /// </summary>
         private void OnRenderSplitMapOnImageByRectOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.RenderSplitMapOnImageByRectCompleted != null)) {
                 // Error, Cancelled and UserState are passed through unchanged, so handlers must
                 // check Error and Cancelled before reading the result.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new RenderSplitMapOnImageByRectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RenderSplitMapOnImageByRectCompleted(this, new RenderSplitMapOnImageByRectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,7 +169,7 @@ namespace IMapCenterService
         
         /// <summary>
         /// The completion is posted through the context captured when the call starts, so the
-        /// handler for ao runs there.
+        /// handler for RenderMapOnHWNDByPointCompleted runs there.
         /// </summary>
         public void RenderMapOnHWNDByPointAsync(string SessionID, TSoapTLongLatPoint MiddlePoint, double MapAltitude, double MapRotation, double MapTilt, string MapProjection, string MapProjectionParams, int BitmapWidth, int BitmapHeight, string[] VisibleLayers, TSoapTImageRenderParams ImageRenderParams, int HWND, object userState) {
             if ((this.RenderMapOnHWNDByPointOperationCompleted == null)) {
@@ -193,12 +191,12 @@ namespace IMapCenterService
         }
         
         /// <summary>
-        /// Completions arriving while no handler is attached to ao are discarded.
+        /// Completions arriving while no handler is attached to RenderMapOnHWNDByPointCompleted are discarded.
         /// </summary>
         private void OnRenderMapOnHWNDByPointOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.RenderMapOnHWNDByPointCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new RenderMapOnHWNDByPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RenderMapOnHWNDByPointCompleted(this, new RenderMapOnHWNDByPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -275,12 +273,12 @@ namespace IMapCenterService
         }
         
         /// <summary>
-        /// Without a handler on ap, the outcome of the call, including errors, is lost.
+        /// Without a handler on RenderMapOnHWNDByRectCompleted, the outcome of the call, including errors, is lost.
         /// </summary>
         private void OnRenderMapOnHWNDByRectOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.RenderMapOnHWNDByRectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new RenderMapOnHWNDByRectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RenderMapOnHWNDByRectCompleted(this, new RenderMapOnHWNDByRectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,12 +322,12 @@ namespace IMapCenterService
         }
         
         /// <summary>
-        /// If no handler is attached to aq, the completion is ignored.
+        /// If no handler is attached to ClearMapSelectionCompleted, the completion is ignored.
         /// </summary>
         private void OnClearMapSelectionOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.ClearMapSelectionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new ClearMapSelectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ClearMapSelectionCompleted(this, new ClearMapSelectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,12 +388,12 @@ namespace IMapCenterService
         }
         
         /// <summary>
-        /// Results are dropped when no handler is attached to ar.
+        /// Results are dropped when no handler is attached to RenderTiledMapCompleted.
         /// </summary>
         private void OnRenderTiledMapOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.RenderTiledMapCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new RenderTiledMapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RenderTiledMapCompleted(this, new RenderTiledMapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,12 +431,12 @@ namespace IMapCenterService
         }
         
         /// <summary>
-        /// Completions are ignored while nothing is attached to at.
+        /// Completions are ignored while nothing is attached to GetTiledMapLayersCompleted.
         /// </summary>
         private void OnGetTiledMapLayersOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.GetTiledMapLayersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new GetTiledMapLayersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTiledMapLayersCompleted(this, new GetTiledMapLayersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -507,12 +505,12 @@ namespace IMapCenterService
         }
         
         /// <summary>
-        /// Conversion results are discarded when no handler is attached to au.
+        /// Conversion results are discarded when no handler is attached to ConvertMapToScreenCompleted.
         /// </summary>
         private void OnConvertMapToScreenOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.ConvertMapToScreenCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new ConvertMapToScreenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConvertMapToScreenCompleted(this, new ConvertMapToScreenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -568,4 +566,3 @@ namespace IMapCenterService
             this.ConvertScreenToMapAsync(SessionID, MiddlePoint, MapAltitude, MapRotation, MapTilt, MapProjection, MapProjectionParams, BitmapWidth, BitmapHeight, ImageRenderParams, ScreenPoints, null);
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace SimpleMapClient {
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System;
@@ -6,15 +5,15 @@ using System.Xml.Serialization;
     public partial class IMapCenterServiceservice : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnLocalizeSetObjectVisibilityOperationCompleted(object arg) {
-            // When ew is null, the reply, including any error it carries, is dropped without
+            // When LocalizeSetObjectVisibilityCompleted is null, the reply, including any error it carries, is dropped without
             // notice.
-            if ((this.ew != null)) {
+            if ((this.LocalizeSetObjectVisibilityCompleted != null)) {
                 // The cast holds because InvokeAsync always hands its completion callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed on as they arrived, so a handler has to test them
                 // before it reads the result.
-                this.ew(this, new LocalizeSetObjectVisibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeSetObjectVisibilityCompleted(this, new LocalizeSetObjectVisibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,10 +70,10 @@ using System.Xml.Serialization;
         }
         
         private void OnLocalizeGetObjectVisibilityOperationCompleted(object arg) {
-            // When ex is null, the reply and any error are dropped here as well.
-            if ((this.ex != null)) {
+            // When LocalizeGetObjectVisibilityCompleted is null, the reply and any error are dropped here as well.
+            if ((this.LocalizeGetObjectVisibilityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ex(this, new LocalizeGetObjectVisibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeGetObjectVisibilityCompleted(this, new LocalizeGetObjectVisibilityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +115,9 @@ using System.Xml.Serialization;
         }
         
         private void OnGetAvailableIconFormatsOperationCompleted(object arg) {
-            if ((this.ey != null)) {
+            if ((this.GetAvailableIconFormatsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey(this, new GetAvailableIconFormatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAvailableIconFormatsCompleted(this, new GetAvailableIconFormatsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,12 +211,12 @@ using System.Xml.Serialization;
         }
         
         private void OnRoutePlannerSimpleCalculateRouteOperationCompleted(object arg) {
-            // When ez is null, the completed route result is dropped without notice.
-            if ((this.ez != null)) {
+            // When RoutePlannerSimpleCalculateRouteCompleted is null, the completed route result is dropped without notice.
+            if ((this.RoutePlannerSimpleCalculateRouteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results stays null when the call failed or was cancelled, so Error and Cancelled
                 // come before any use of the result.
-                this.ez(this, new RoutePlannerSimpleCalculateRouteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RoutePlannerSimpleCalculateRouteCompleted(this, new RoutePlannerSimpleCalculateRouteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,10 +263,10 @@ using System.Xml.Serialization;
         }
         
         private void OnRoutePlannerSetEntriesOperationCompleted(object arg) {
-            // When fa is null, the reply and any error are dropped.
-            if ((this.fa != null)) {
+            // When RoutePlannerSetEntriesCompleted is null, the reply and any error are dropped.
+            if ((this.RoutePlannerSetEntriesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fa(this, new RoutePlannerSetEntriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RoutePlannerSetEntriesCompleted(this, new RoutePlannerSetEntriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -309,10 +308,10 @@ using System.Xml.Serialization;
         }
         
         private void OnRoutePlannerGetEntriesOperationCompleted(object arg) {
-            // When fb is null, the reply and any error are dropped.
-            if ((this.fb != null)) {
+            // When RoutePlannerGetEntriesCompleted is null, the reply and any error are dropped.
+            if ((this.RoutePlannerGetEntriesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fb(this, new RoutePlannerGetEntriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RoutePlannerGetEntriesCompleted(this, new RoutePlannerGetEntriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,10 +355,10 @@ using System.Xml.Serialization;
         }
         
         private void OnRoutePlannerAddEntryOperationCompleted(object arg) {
-            // When fc is null, the reply and any error are dropped.
-            if ((this.fc != null)) {
+            // When RoutePlannerAddEntryCompleted is null, the reply and any error are dropped.
+            if ((this.RoutePlannerAddEntryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fc(this, new RoutePlannerAddEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RoutePlannerAddEntryCompleted(this, new RoutePlannerAddEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,10 +408,10 @@ using System.Xml.Serialization;
         }
         
         private void OnRoutePlannerInsertEntryOperationCompleted(object arg) {
-            // When fd is null, the reply and any error are dropped.
-            if ((this.fd != null)) {
+            // When RoutePlannerInsertEntryCompleted is null, the reply and any error are dropped.
+            if ((this.RoutePlannerInsertEntryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fd(this, new RoutePlannerInsertEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RoutePlannerInsertEntryCompleted(this, new RoutePlannerInsertEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,10 +456,10 @@ using System.Xml.Serialization;
         }
         
         private void OnRoutePlannerRemoveEntryOperationCompleted(object arg) {
-            // When fe is null, the int reply and any error are dropped.
-            if ((this.fe != null)) {
+            // When RoutePlannerRemoveEntryCompleted is null, the int reply and any error are dropped.
+            if ((this.RoutePlannerRemoveEntryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fe(this, new RoutePlannerRemoveEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RoutePlannerRemoveEntryCompleted(this, new RoutePlannerRemoveEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,10 +500,10 @@ using System.Xml.Serialization;
         }
         
         private void OnRoutePlannerCleanEntriesOperationCompleted(object arg) {
-            // When ff is null, the int reply and any error are dropped.
-            if ((this.ff != null)) {
+            // When RoutePlannerCleanEntriesCompleted is null, the int reply and any error are dropped.
+            if ((this.RoutePlannerCleanEntriesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ff(this, new RoutePlannerCleanEntriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RoutePlannerCleanEntriesCompleted(this, new RoutePlannerCleanEntriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -545,10 +544,10 @@ using System.Xml.Serialization;
         }
         
         private void OnRoutePlannerCleanRouteOperationCompleted(object arg) {
-            // When fg is null, the int reply and any error are dropped.
-            if ((this.fg != null)) {
+            // When RoutePlannerCleanRouteCompleted is null, the int reply and any error are dropped.
+            if ((this.RoutePlannerCleanRouteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fg(this, new RoutePlannerCleanRouteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RoutePlannerCleanRouteCompleted(this, new RoutePlannerCleanRouteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -571,4 +570,3 @@ using System.Xml.Serialization;
             return ((TSoapRoutePlannerCalculateRouteRanges__mcsResult)(results[0]));
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace SimpleMapClient {
     using System.Xml.Serialization;
     using System.Web.Services;
     using System.ComponentModel;
@@ -9,13 +8,13 @@ namespace SimpleMapClient {
     public partial class IMapCenterServiceservice : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
     /// <summary>
-    /// This handler follows the same pattern as the completion handlers below, with ec as the
-    /// target. When ec is null, nothing is raised.
+    /// This handler follows the same pattern as the completion handlers below, with LocalizeIconSetCompleted as the
+    /// target. When LocalizeIconSetCompleted is null, nothing is raised.
     /// </summary>
     private void OnLocalizeIconSetOperationCompleted(object arg) {
-            if ((ec != null)) {
+            if ((LocalizeIconSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                ec(this, new LocalizeIconSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                LocalizeIconSetCompleted(this, new LocalizeIconSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -82,14 +81,14 @@ namespace SimpleMapClient {
         }
         
         /// <summary>
-        /// Runs when an event-based call ends. If ed is null the outcome is dropped without notice,
+        /// Runs when an event-based call ends. If LocalizeIconGetCountCompleted is null the outcome is dropped without notice,
         /// and that includes any Error. Error and Cancelled are passed along rather than thrown, so
         /// a failed call reaches the handler and never the code that started it.
         /// </summary>
         private void OnLocalizeIconGetCountOperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.LocalizeIconGetCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new LocalizeIconGetCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeIconGetCountCompleted(this, new LocalizeIconGetCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -127,7 +126,7 @@ namespace SimpleMapClient {
         }
         
         /// <summary>
-        /// This uses its own cached callback. It completes into ee, not into the handler of any
+        /// This uses its own cached callback. It completes into LocalizeIconRemoveCompleted, not into the handler of any
         /// other operation.
         /// </summary>
         public void LocalizeIconRemoveAsync(string SessionID, int ItemIndex, object userState) {
@@ -140,9 +139,9 @@ namespace SimpleMapClient {
         }
         
         private void OnLocalizeIconRemoveOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.LocalizeIconRemoveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new LocalizeIconRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeIconRemoveCompleted(this, new LocalizeIconRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +183,9 @@ namespace SimpleMapClient {
         }
         
         private void OnLocalizeIconClearOperationCompleted(object arg) {
-            if ((this.ef != null)) {
+            if ((this.LocalizeIconClearCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new LocalizeIconClearCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeIconClearCompleted(this, new LocalizeIconClearCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,9 +235,9 @@ namespace SimpleMapClient {
         }
         
         private void OnLocalizeIconIDToItemIndexOperationCompleted(object arg) {
-            if ((this.eg != null)) {
+            if ((this.LocalizeIconIDToItemIndexCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eg(this, new LocalizeIconIDToItemIndexCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeIconIDToItemIndexCompleted(this, new LocalizeIconIDToItemIndexCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,13 +324,13 @@ namespace SimpleMapClient {
         }
         
         /// <summary>
-        /// Completion goes to eh. As elsewhere, a null target means the result and any Error are
+        /// Completion goes to LocalizeObjectPositionAddCompleted. As elsewhere, a null target means the result and any Error are
         /// discarded.
         /// </summary>
         private void OnLocalizeObjectPositionAddOperationCompleted(object arg) {
-            if ((this.eh != null)) {
+            if ((this.LocalizeObjectPositionAddCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eh(this, new LocalizeObjectPositionAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeObjectPositionAddCompleted(this, new LocalizeObjectPositionAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +374,9 @@ namespace SimpleMapClient {
         }
         
         private void OnLocalizeObjectPositionGetOperationCompleted(object arg) {
-            if ((this.ei != null)) {
+            if ((this.LocalizeObjectPositionGetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ei(this, new LocalizeObjectPositionGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeObjectPositionGetCompleted(this, new LocalizeObjectPositionGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -463,9 +462,9 @@ namespace SimpleMapClient {
         }
         
         private void OnLocalizeObjectPositionSetOperationCompleted(object arg) {
-            if ((this.ej != null)) {
+            if ((this.LocalizeObjectPositionSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ej(this, new LocalizeObjectPositionSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeObjectPositionSetCompleted(this, new LocalizeObjectPositionSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -509,9 +508,9 @@ namespace SimpleMapClient {
         }
         
         private void OnLocalizeObjectPositionRemoveOperationCompleted(object arg) {
-            if ((this.ek != null)) {
+            if ((this.LocalizeObjectPositionRemoveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ek(this, new LocalizeObjectPositionRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeObjectPositionRemoveCompleted(this, new LocalizeObjectPositionRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,9 +551,9 @@ namespace SimpleMapClient {
         }
         
         private void OnLocalizeObjectPositionClearOperationCompleted(object arg) {
-            if ((this.el != null)) {
+            if ((this.LocalizeObjectPositionClearCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.el(this, new LocalizeObjectPositionClearCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeObjectPositionClearCompleted(this, new LocalizeObjectPositionClearCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -600,9 +599,9 @@ namespace SimpleMapClient {
         }
         
         private void OnLocalizeObjectPositionGetCountOperationCompleted(object arg) {
-            if ((this.em != null)) {
+            if ((this.LocalizeObjectPositionGetCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.em(this, new LocalizeObjectPositionGetCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeObjectPositionGetCountCompleted(this, new LocalizeObjectPositionGetCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -636,4 +635,3 @@ namespace SimpleMapClient {
             return ((int)(results[0]));
         }
     }
-}

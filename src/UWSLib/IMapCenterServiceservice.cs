@@ -1,4 +1,3 @@
-namespace UWSLib {
     public partial class IMapCenterServiceservice : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <summary>
         /// Each event below is a field-like C# event, so it stays null until a handler subscribes.
@@ -109,4 +108,3 @@ namespace UWSLib {
         public event RoutePlannerSetEntriesCompletedEventHandler RoutePlannerSetEntriesCompleted;
         public event RoutePlannerGetEntriesCompletedEventHandler RoutePlannerGetEntriesCompleted;
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace WindowsApplication2 {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -41,14 +40,14 @@ namespace WindowsApplication2 {
         /// result, including any error, is silently discarded.
         /// </summary>
         private void OnConvertScreenToMapOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.ConvertScreenToMapCompleted != null)) {
                 // The base class always posts an InvokeCompletedEventArgs here, so this cast
                 // matches what InvokeAsync supplies.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw results array is wrapped together with the error and cancellation flags.
                 // Reading the typed result from these arguments after a failure or cancel throws,
                 // so the Error and Cancelled flags must be checked first.
-                this.av(this, new ConvertScreenToMapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConvertScreenToMapCompleted(this, new ConvertScreenToMapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,9 +117,9 @@ namespace WindowsApplication2 {
         /// path casts. The typed result is again the first element.
         /// </summary>
         private void OnGetMapPointLengthOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.GetMapPointLengthCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new GetMapPointLengthCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMapPointLengthCompleted(this, new GetMapPointLengthCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +191,9 @@ namespace WindowsApplication2 {
         /// The null check on the field tested here decides whether the result is delivered at all.
         /// </summary>
         private void OnGetScreenPointLengthOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.GetScreenPointLengthCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new GetScreenPointLengthCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetScreenPointLengthCompleted(this, new GetScreenPointLengthCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -235,9 +234,9 @@ namespace WindowsApplication2 {
         }
         
         private void OnInverseCalcOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.InverseCalcCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new InverseCalcCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InverseCalcCompleted(this, new InverseCalcCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -285,9 +284,9 @@ namespace WindowsApplication2 {
         /// property, not as an exception.
         /// </summary>
         private void OnForwardCalcOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.ForwardCalcCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new ForwardCalcCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ForwardCalcCompleted(this, new ForwardCalcCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +321,9 @@ namespace WindowsApplication2 {
         }
         
         private void OnGetDegeocodeLayersOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.GetDegeocodeLayersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new GetDegeocodeLayersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDegeocodeLayersCompleted(this, new GetDegeocodeLayersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +391,9 @@ namespace WindowsApplication2 {
         }
         
         private void OnDegeocodeOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.DegeocodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new DegeocodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DegeocodeCompleted(this, new DegeocodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,9 +464,9 @@ namespace WindowsApplication2 {
         }
         
         private void OnDegeocodeAtPointOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.DegeocodeAtPointCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new DegeocodeAtPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DegeocodeAtPointCompleted(this, new DegeocodeAtPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -505,9 +504,9 @@ namespace WindowsApplication2 {
         }
         
         private void OnMapBaseConnectOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.MapBaseConnectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new MapBaseConnectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MapBaseConnectCompleted(this, new MapBaseConnectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,9 +554,9 @@ namespace WindowsApplication2 {
         /// Both disconnect failures and cancellation arrive here in the event arguments.
         /// </summary>
         private void OnMapBaseDisconnectOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.MapBaseDisconnectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new MapBaseDisconnectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MapBaseDisconnectCompleted(this, new MapBaseDisconnectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -572,6 +571,5 @@ namespace WindowsApplication2 {
             return ((TSoapGetDatabaseList__mcsResult)(results[0]));
         }
     }
-}
 
 #pragma warning restore 1591

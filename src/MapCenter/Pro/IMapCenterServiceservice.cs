@@ -1,7 +1,5 @@
 #pragma warning disable 1591
 
-namespace MapCenter.Pro
-{
     using System;
     using System.Web.Services;
     using System.CodeDom.Compiler;
@@ -817,6 +815,5 @@ namespace MapCenter.Pro
                         Password}, this.AuthModifyUserPasswordOperationCompleted, userState);
         }
     }
-}
 
 #pragma warning restore 1591

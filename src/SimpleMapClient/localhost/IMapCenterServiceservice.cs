@@ -1,4 +1,3 @@
-namespace SimpleMapClient.localhost {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -659,4 +658,3 @@ namespace SimpleMapClient.localhost {
                         SessionID}, this.GetDefaultLayersOperationCompleted, userState);
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace SimpleMapClient.mscrpc {
 	using System.Diagnostics;
 	using System.Web.Services;
 	using System.ComponentModel;
@@ -541,4 +540,3 @@ namespace SimpleMapClient.mscrpc {
 			}
 		}
 	}
-}

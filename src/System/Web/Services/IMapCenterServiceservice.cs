@@ -1,5 +1,3 @@
-namespace System.Web.Services
-{
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
@@ -7,10 +5,6 @@ namespace System.Web.Services
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="IMapCenterServicebinding", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TSoapTDegeocodeCityElementResult))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TSoapTMapFileEntry))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TSoapTSessionEnumEntry))]
@@ -389,4 +383,3 @@ namespace System.Web.Services
         
         public event GetDefaultLayersCompletedEventHandler GetDefaultLayersCompleted;
     }
-}

@@ -1,4 +1,3 @@
-namespace X.Y.Z {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -6,10 +5,6 @@ namespace X.Y.Z {
     using System.Web.Services;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="IMapCenterServicebinding", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TSoapTRouteItinerary))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TSoapTLocalizeObjectPositionData))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TSoapTGeocodePointInfo))]
@@ -536,4 +531,3 @@ namespace X.Y.Z {
                         IconData}, this.LocalizeIconSetOperationCompleted, userState);
         }
     }
-}

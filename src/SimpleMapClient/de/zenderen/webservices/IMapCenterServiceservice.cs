@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace SimpleMapClient.de.zenderen.webservices {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -27,15 +26,15 @@ namespace SimpleMapClient.de.zenderen.webservices {
         /// <summary>
         /// This runs through the posted callback. Results, Error, Cancelled and UserState are
         /// copied from the library's InvokeCompletedEventArgs into the typed args. A failed call
-        /// arrives here with Error set instead of throwing. When dd is null, the completion is
+        /// arrives here with Error set instead of throwing. When SearchSetItemsFilterCompleted is null, the completion is
         /// dropped without notice.
         /// </summary>
         private void OnSearchSetItemsFilterOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.SearchSetItemsFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                // Any exception thrown by the dd handler surfaces on the posting context, which is
+                // Any exception thrown by the SearchSetItemsFilterCompleted handler surfaces on the posting context, which is
                 // usually the UI thread.
-                this.dd(this, new SearchSetItemsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchSetItemsFilterCompleted(this, new SearchSetItemsFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,11 +103,11 @@ namespace SimpleMapClient.de.zenderen.webservices {
         }
         
         private void OnSearchSelectItemsOperationCompleted(object arg) {
-            // A completion is only delivered if de has a handler at the moment the callback runs.
+            // A completion is only delivered if SearchSelectItemsCompleted has a handler at the moment the callback runs.
             // A handler attached after the request started still receives it.
-            if ((this.de != null)) {
+            if ((this.SearchSelectItemsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new SearchSelectItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchSelectItemsCompleted(this, new SearchSelectItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -162,9 +161,9 @@ namespace SimpleMapClient.de.zenderen.webservices {
         }
         
         private void OnSearchSelectItemsExOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.SearchSelectItemsExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new SearchSelectItemsExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchSelectItemsExCompleted(this, new SearchSelectItemsExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,12 +215,12 @@ namespace SimpleMapClient.de.zenderen.webservices {
         }
         
         private void OnSearchGetItemsListOperationCompleted(object arg) {
-            // Paged results delivered through dg arrive in completion order. This need not match
+            // Paged results delivered through SearchGetItemsListCompleted arrive in completion order. This need not match
             // request order when several pages are requested at once, so userState or First is
             // needed to place them.
-            if ((this.dg != null)) {
+            if ((this.SearchGetItemsListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new SearchGetItemsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchGetItemsListCompleted(this, new SearchGetItemsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +267,9 @@ namespace SimpleMapClient.de.zenderen.webservices {
         private void OnSearchAddCityToSelectionOperationCompleted(object arg) {
             // Selection calls change state on the service for this SessionID. Overlapping async
             // additions may complete in any order.
-            if ((this.dh != null)) {
+            if ((this.SearchAddCityToSelectionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new SearchAddCityToSelectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchAddCityToSelectionCompleted(this, new SearchAddCityToSelectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -313,9 +312,9 @@ namespace SimpleMapClient.de.zenderen.webservices {
         }
         
         private void OnSearchAddObjectToSelectionOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.SearchAddObjectToSelectionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new SearchAddObjectToSelectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchAddObjectToSelectionCompleted(this, new SearchAddObjectToSelectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,9 +362,9 @@ namespace SimpleMapClient.de.zenderen.webservices {
         }
         
         private void OnSearchAddStreetWithNumToSelectionOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.SearchAddStreetWithNumToSelectionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new SearchAddStreetWithNumToSelectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchAddStreetWithNumToSelectionCompleted(this, new SearchAddStreetWithNumToSelectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +410,9 @@ namespace SimpleMapClient.de.zenderen.webservices {
         }
         
         private void OnSearchGetStreetHandleOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.SearchGetStreetHandleCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new SearchGetStreetHandleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchGetStreetHandleCompleted(this, new SearchGetStreetHandleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,13 +460,13 @@ namespace SimpleMapClient.de.zenderen.webservices {
         }
         
         /// <summary>
-        /// The crossing result is raised through dl only when dl has a handler; otherwise it is
+        /// The crossing result is raised through SearchAddStreetCrossingToSelectionCompleted only when SearchAddStreetCrossingToSelectionCompleted has a handler; otherwise it is
         /// discarded.
         /// </summary>
         private void OnSearchAddStreetCrossingToSelectionOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.SearchAddStreetCrossingToSelectionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new SearchAddStreetCrossingToSelectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SearchAddStreetCrossingToSelectionCompleted(this, new SearchAddStreetCrossingToSelectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,10 +518,10 @@ namespace SimpleMapClient.de.zenderen.webservices {
         
         private void OnGeocodeOperationCompleted(object arg) {
             // A geocode failure during the async call is reported only through the Error property
-            // of the args passed to dm. Nothing is thrown to the code that called GeocodeAsync.
-            if ((this.dm != null)) {
+            // of the args passed to GeocodeCompleted. Nothing is thrown to the code that called GeocodeAsync.
+            if ((this.GeocodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new GeocodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GeocodeCompleted(this, new GeocodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -567,9 +566,9 @@ namespace SimpleMapClient.de.zenderen.webservices {
         }
         
         private void OnLocalizeNumFieldsGetOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.LocalizeNumFieldsGetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new LocalizeNumFieldsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeNumFieldsGetCompleted(this, new LocalizeNumFieldsGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -624,11 +623,11 @@ namespace SimpleMapClient.de.zenderen.webservices {
         }
         
         private void OnLocalizeNumFieldsSetOperationCompleted(object arg) {
-            // The int result of LocalizeNumFieldsSet is wrapped in the args raised through dp; a
+            // The int result of LocalizeNumFieldsSet is wrapped in the args raised through LocalizeNumFieldsSetCompleted; a
             // handler must check Error before reading it.
-            if ((this.dp != null)) {
+            if ((this.LocalizeNumFieldsSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new LocalizeNumFieldsSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LocalizeNumFieldsSetCompleted(this, new LocalizeNumFieldsSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -646,6 +645,5 @@ namespace SimpleMapClient.de.zenderen.webservices {
             return ((int)(results[0]));
         }
     }
-}
 
 #pragma warning restore 1591
