@@ -1,44 +1,56 @@
 using System;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
+using MapServerStub;
 using Xunit;
 
 namespace MapClient.Tests
 {
 	public class ConnectTests
 	{
-		static void SetAddress(RunningClient c, string server, int port, string password)
+		[Fact]
+		public void J2_ConnectOpensMainWindowWithServerLayersAndProjections()
 		{
-			c.On(c.Hello, () =>
+			int port;
+			MapServer server = RunningClient.StartServer(out port);
+			try
 			{
-				RunningClient.Find<TextBox>(c.Hello, "serverNameTextBox").Text = server;
-				RunningClient.Find<TextBox>(c.Hello, "portTextBox").Text = port.ToString();
-				RunningClient.Find<TextBox>(c.Hello, "userPasswordTextBox").Text = password;
-			});
-		}
-
-		static int FreePort()
-		{
-			TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-			l.Start();
-			int port = ((IPEndPoint)l.LocalEndpoint).Port;
-			l.Stop();
-			return port;
+				using (RunningClient c = RunningClient.Connected(server, port))
+				{
+					Assert.EndsWith("Connecting to map serwer...OK" + Environment.NewLine + "Downloading map...OK" + Environment.NewLine, c.Log);
+					Assert.True(c.On(c.Hello, () => RunningClient.Find<Button>(c.Hello, "hideButton").Enabled));
+					Assert.False(c.On(c.Hello, () => RunningClient.Find<Button>(c.Hello, "connectButton").Enabled));
+					Assert.Single(server.Sessions);
+					CheckedListBox layers = RunningClient.Find<CheckedListBox>(c.Main, "layersCheckedListBox");
+					Assert.Equal(new[] { "Cities", "Streets", "Selection", "Localize" }, c.On(c.Main, () => new[] { (string)layers.CheckedItems[0], (string)layers.CheckedItems[1], (string)layers.CheckedItems[2], (string)layers.CheckedItems[3] }));
+					ComboBox projection = RunningClient.Find<ComboBox>(c.Main, "projectionComboBox");
+					Assert.Equal(6, c.On(c.Main, () => projection.SelectedIndex));
+					Assert.Equal(51.783333m, c.On(c.Main, () => RunningClient.Find<NumericUpDown>(c.Main, "latitudeNumericUpDown").Value));
+					Assert.NotNull(c.On(c.Main, () => RunningClient.Find<PictureBox>(c.Main, "displayPanel").Image));
+				}
+			}
+			finally { server.Stop(); }
 		}
 
 		[Fact]
-		public void J2_ConnectWhereNothingListensIsBroken()
+		public void J2_WrongPasswordOrNothingListeningIsBroken()
 		{
-			using (RunningClient c = new RunningClient())
+			int port;
+			MapServer server = RunningClient.StartServer(out port);
+			try
 			{
-				SetAddress(c, "127.0.0.1", FreePort(), "");
-				c.On(c.Hello, () => RunningClient.Find<Button>(c.Hello, "connectButton").PerformClick());
-				Assert.EndsWith("Connecting to map serwer...Connection broken" + Environment.NewLine, c.Log);
-				Assert.True(c.On(c.Hello, () => RunningClient.Find<Button>(c.Hello, "connectButton").Enabled));
-				Assert.False(c.On(c.Hello, () => RunningClient.Find<Button>(c.Hello, "hideButton").Enabled));
-				Assert.Null(c.Main);
+				using (RunningClient c = new RunningClient())
+				{
+					c.Connect("127.0.0.1", port, "wrong");
+					Assert.EndsWith("Connecting to map serwer...Connection broken" + Environment.NewLine, c.Log);
+					Assert.Empty(server.Sessions);
+					c.Connect("127.0.0.1", RunningClient.FreePort(), "secret");
+					Assert.EndsWith("Connecting to map serwer...Connection broken" + Environment.NewLine, c.Log);
+					Assert.True(c.On(c.Hello, () => RunningClient.Find<Button>(c.Hello, "connectButton").Enabled));
+					Assert.False(c.On(c.Hello, () => RunningClient.Find<Button>(c.Hello, "hideButton").Enabled));
+					Assert.Null(c.Main);
+				}
 			}
+			finally { server.Stop(); }
 		}
 	}
 }

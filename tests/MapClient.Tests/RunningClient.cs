@@ -1,7 +1,11 @@
 using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using MapClient;
+using MapServerStub;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -36,6 +40,52 @@ namespace MapClient.Tests
 
 		public Form Main { get { return Client.getMainWindow(); } }
 
+		public static int FreePort()
+		{
+			TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+			l.Start();
+			int port = ((IPEndPoint)l.LocalEndpoint).Port;
+			l.Stop();
+			return port;
+		}
+
+		/// <summary>Starts the stand-in map server on a free loopback port.</summary>
+		public static MapServer StartServer(out int port)
+		{
+			port = FreePort();
+			MapServer server = new MapServer(MapData.Load(Path.Combine(Path.GetDirectoryName(typeof(RunningClient).Assembly.Location), "mapdata.txt")), "user", "secret");
+			server.Start(port);
+			return server;
+		}
+
+		/// <summary>Types the address and password into the Hello Window and presses Connect.</summary>
+		public void Connect(string server, int port, string password)
+		{
+			On(Hello, () =>
+			{
+				Find<TextBox>(Hello, "serverNameTextBox").Text = server;
+				Find<TextBox>(Hello, "portTextBox").Text = port.ToString();
+				Find<TextBox>(Hello, "userPasswordTextBox").Text = password;
+				Find<Button>(Hello, "connectButton").PerformClick();
+			});
+		}
+
+		/// <summary>Waits until the main window's own thread shows it.</summary>
+		public void WaitForMainWindow()
+		{
+			for (int i = 0; i < 200 && !(Main != null && Main.IsHandleCreated && Main.Visible); i++)
+				Thread.Sleep(50);
+		}
+
+		/// <summary>A client connected to a started stand-in, its main window shown.</summary>
+		public static RunningClient Connected(MapServer server, int port)
+		{
+			RunningClient c = new RunningClient();
+			c.Connect("127.0.0.1", port, "secret");
+			c.WaitForMainWindow();
+			return c;
+		}
+
 		/// <summary>Runs f on the thread of the window that owns it.</summary>
 		public T On<T>(Form window, Func<T> f)
 		{
@@ -55,6 +105,36 @@ namespace MapClient.Tests
 		public string Log
 		{
 			get { return On(Hello, () => Find<TextBox>(Hello, "textBox").Text); }
+		}
+
+		public T Control<T>(string name) where T : Control
+		{
+			return Find<T>(Main, name);
+		}
+
+		public double Number(string name)
+		{
+			return On(Main, () => (double)Control<NumericUpDown>(name).Value);
+		}
+
+		/// <summary>Presses the left mouse button at (x1, y1) on the map and lets it go at (x2, y2).</summary>
+		public void Drag(int x1, int y1, int x2, int y2)
+		{
+			PictureBox panel = Control<PictureBox>("displayPanel");
+			System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+			On(Main, () =>
+			{
+				typeof(Control).GetMethod("OnMouseDown", flags).Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x1, y1, 0) });
+				typeof(Control).GetMethod("OnMouseUp", flags).Invoke(panel, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x2, y2, 0) });
+			});
+		}
+
+		/// <summary>Waits up to five seconds for condition to hold.</summary>
+		public static bool Eventually(Func<bool> condition)
+		{
+			for (int i = 0; i < 100 && !condition(); i++)
+				Thread.Sleep(50);
+			return condition();
 		}
 
 		public void Dispose()
