@@ -223,7 +223,11 @@ namespace MapClient
 		{
 			// Status lines are built in two steps: addMessage writes the action, then
 			// addMessageLine adds the outcome and the line break.
-			textBox.AppendText(message);
+			// Called from the main window's thread, the text is appended on this window's own thread.
+			if (InvokeRequired)
+				Invoke(new Action<String>(addMessage), message);
+			else
+				textBox.AppendText(message);
 		}
 
 		/// <summary>
@@ -232,7 +236,7 @@ namespace MapClient
 		/// <param name="message">Wiadomość którą należy wyświetlić</param>
 		public void addMessageLine(String message)		//metoda dodająca tekst do okna tekstowego
 		{
-			textBox.AppendText(message + Environment.NewLine);
+			addMessage(message + Environment.NewLine);
 		}
 
 		/// <summary>
@@ -304,7 +308,10 @@ namespace MapClient
 		/// </summary>
 		public void enableConnect()
 		{
-			connectButton.Enabled = true;
+			if (InvokeRequired)
+				Invoke(new MethodInvoker(enableConnect));
+			else
+				connectButton.Enabled = true;
 		}
 
 		/// <summary>
