@@ -101,9 +101,10 @@ namespace MapServerStub
 			return Array.ConvertAll(list.Split(','), s => double.Parse(s, CultureInfo.InvariantCulture));
 		}
 
+		/// <summary>Whether name starts with prefix, ignoring case and diacritics ("Ło" finds Łódź).</summary>
 		public static bool HasPrefix(string name, string prefix)
 		{
-			return name.StartsWith(prefix ?? "", StringComparison.OrdinalIgnoreCase);
+			return CultureInfo.InvariantCulture.CompareInfo.IsPrefix(name, prefix ?? "", CompareOptions.IgnoreCase | CompareOptions.IgnoreNonSpace);
 		}
 
 		public List<City> CitiesNamed(string prefix)

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Text;
 using System.Threading;
 using System.Xml;
 
@@ -72,7 +73,6 @@ namespace MapServerStub
 		{
 			listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
 			listener.Prefixes.Add("http://localhost:" + port + "/");
-			listener.AuthenticationSchemes = AuthenticationSchemes.Basic;
 			listener.Start();
 			Thread thread = new Thread(() =>
 			{
@@ -81,7 +81,7 @@ namespace MapServerStub
 					HttpListenerContext context;
 					try { context = listener.GetContext(); }
 					catch (Exception) { return; }
-					Handle(context);
+					ThreadPool.QueueUserWorkItem(_ => Handle(context));
 				}
 			});
 			thread.IsBackground = true;
@@ -96,8 +96,11 @@ namespace MapServerStub
 		void Handle(HttpListenerContext context)
 		{
 			HttpListenerResponse response = context.Response;
-			HttpListenerBasicIdentity identity = context.User == null ? null : context.User.Identity as HttpListenerBasicIdentity;
-			if (identity == null || identity.Name != user || identity.Password != password)
+			// The whole request is read first, so that the connection stays usable for the next one.
+			MemoryStream input = new MemoryStream();
+			context.Request.InputStream.CopyTo(input);
+			input.Position = 0;
+			if (context.Request.Headers["Authorization"] != "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + password)))
 			{
 				response.StatusCode = 401;
 				response.AddHeader("WWW-Authenticate", "Basic realm=\"MapServer\"");
@@ -107,7 +110,8 @@ namespace MapServerStub
 			byte[] reply;
 			try
 			{
-				reply = Answer(context.Request.Url.AbsolutePath, new SoapRequest(context.Request.InputStream));
+				lock (data)
+					reply = Answer(context.Request.Url.AbsolutePath, new SoapRequest(input));
 			}
 			catch (Exception e)
 			{
@@ -131,8 +135,7 @@ namespace MapServerStub
 			Session session = null;
 			if (Array.IndexOf(Sessionless, request.Operation) < 0)
 			{
-				lock (Sessions)
-					Sessions.TryGetValue(request.Str(null, "SessionID"), out session);
+				Sessions.TryGetValue(request.Str(null, "SessionID"), out session);
 				if (session == null)
 					return SoapReply.Response(ServiceNs, request.Operation, "return", Failure(request.Operation, UnknownSession));
 			}
@@ -170,15 +173,13 @@ namespace MapServerStub
 		object CreateSessionID(SoapRequest request, Session none)
 		{
 			string id = Guid.NewGuid().ToString("N");
-			lock (Sessions)
-				Sessions.Add(id, new Session());
+			Sessions.Add(id, new Session());
 			return Result("CreateSessionID", 1).Add("SessionID", id);
 		}
 
 		object DropSession(SoapRequest request, Session session)
 		{
-			lock (Sessions)
-				Sessions.Remove(request.Str(null, "SessionID"));
+			Sessions.Remove(request.Str(null, "SessionID"));
 			return 1;
 		}
 

@@ -1,0 +1,161 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using MapServerStub;
+using Xunit;
+
+namespace MapClient.Tests
+{
+	public class SearchTests : IDisposable
+	{
+		static readonly string NL = Environment.NewLine;
+		readonly MapServer server;
+		readonly RunningClient c;
+
+		public SearchTests()
+		{
+			int port;
+			server = RunningClient.StartServer(out port);
+			c = RunningClient.Connected(server, port);
+		}
+
+		public void Dispose()
+		{
+			c.Dispose();
+			server.Stop();
+		}
+
+		void Type(string box, string text)
+		{
+			c.On(c.Main, () => c.Control<TextBox>(box).Text = text);
+		}
+
+		void Press(string button)
+		{
+			c.On(c.Main, () => c.Control<Button>(button).PerformClick());
+		}
+
+		string[] Items(string list)
+		{
+			return c.On(c.Main, () => c.Control<ListBox>(list).Items.Cast<string>().ToArray());
+		}
+
+		void Select(string list, int index)
+		{
+			c.On(c.Main, () => c.Control<ListBox>(list).SelectedIndex = index);
+		}
+
+		/// <summary>Searches "Ło", goes to Łódź with the street prefix typed.</summary>
+		void GoToLodz(string street)
+		{
+			Type("searchTextBox", "Ło");
+			Press("searchButton");
+			Select("cityListBox", 0);
+			Type("streetTextBox", street);
+			Press("goToCityButton");
+		}
+
+		Session Session
+		{
+			get { return server.Sessions.Values.Single(); }
+		}
+
+		[Fact]
+		public void J4_SearchCityListsMatchesAndEmptyInputIsNotFound()
+		{
+			Type("searchTextBox", "Ło");
+			Press("searchButton");
+			Assert.Equal(new[] { "Łódź, Country: Polska, County: łódzkie, District: Łódź, Commune: Łódź",
+				"Łowicz, Country: Polska, County: łódzkie, District: łowicki, Commune: Łowicz" }, Items("cityListBox"));
+			Assert.True(c.On(c.Main, () => c.Control<ListBox>("cityListBox").Enabled));
+
+			Type("searchTextBox", "");
+			Press("searchButton");
+			Assert.Equal(new[] { "City was not found" }, Items("cityListBox"));
+			Assert.False(c.On(c.Main, () => c.Control<ListBox>("cityListBox").Enabled));
+			Assert.EndsWith("Initializing search module...OK" + NL + "City was not found" + NL, c.Log);
+		}
+
+		[Fact]
+		public void J5_J6_GoToCityFitsMapAndListsItsStreets()
+		{
+			GoToLodz("Pi");
+			Assert.Equal(new[] { "Piotrkowska" }, Items("streetListBox"));
+			Assert.Equal(51.775, c.Number("latitudeNumericUpDown"), 6);
+			Assert.Equal(19.48, c.Number("longitudeNumericUpDown"), 6);
+			Assert.Equal(0.17 * 111320, c.Number("altitudeNumericUpDown"), 3);
+			Assert.Equal(4, Session.Selection.Length);
+
+			GoToLodz("Xy");
+			Assert.Equal(new[] { "Street was not found" }, Items("streetListBox"));
+			Assert.False(c.On(c.Main, () => c.Control<ListBox>("streetListBox").Enabled));
+		}
+
+		[Fact]
+		public void J7_GoToStreetWithoutWithAndWithWrongNumber()
+		{
+			GoToLodz("Pi");
+			Select("streetListBox", 0);
+			Press("goToStreetButton");
+			Assert.Equal((51.7766 + 51.7395) / 2, c.Number("latitudeNumericUpDown"), 6);
+			Assert.Equal((19.4547 + 19.4677) / 2, c.Number("longitudeNumericUpDown"), 6);
+
+			Type("numberTextBox", "100");
+			Press("goToStreetButton");
+			Assert.Equal(51.7766 + 99.0 / 294 * (51.7395 - 51.7766), c.Number("latitudeNumericUpDown"), 6);
+			Assert.Equal(19.4547 + 99.0 / 294 * (19.4677 - 19.4547), c.Number("longitudeNumericUpDown"), 6);
+			Assert.Equal(60, c.Number("altitudeNumericUpDown"));
+
+			Type("numberTextBox", "900");
+			Press("goToStreetButton");
+			Assert.Equal("", c.On(c.Main, () => c.Control<TextBox>("numberTextBox").Text));
+			Assert.Equal((51.7766 + 51.7395) / 2, c.Number("latitudeNumericUpDown"), 6);
+			Assert.Contains("Found street have not that number" + NL, c.Log);
+			Assert.Equal(2, Session.Selection.Length);
+		}
+
+		static readonly string[] TwoAddresses = {
+			"Polska", "łódzkie", "Łódź", "Łódź", "90-001", "Piotrkowska", "100",
+			"Polska", "mazowieckie", "Warszawa", "Warszawa", "00-001", "Marszałkowska", "" };
+
+		[Fact]
+		public void J11_GeocodedFileIsLocalizedOnTheMap_J10_AndClearRemovesIt()
+		{
+			c.On(c.Main, () => c.Client.geokodingReadFile(TwoAddresses));
+			Assert.EndsWith("Searching for geographic coordinates....OK" + NL + "Localize...OK" + NL
+				+ "Adding positions to object...OK" + NL + "Downloading map...OK" + NL, c.Log);
+			GeoPoint[] positions = Session.Localized[0].ToArray();
+			Assert.Equal(2, positions.Length);
+			Assert.Equal(51.764107, positions[0].Lat, 6);
+			Assert.Equal((52.2240 + 52.2410) / 2, positions[1].Lat, 6);
+
+			GoToLodz("");
+			Press("clearButton");
+			Assert.Null(Session.Selection);
+			Assert.Empty(Session.Localized);
+		}
+
+		[Fact]
+		public void J12_GoToGridRowCentresOnItOrSaysWhyNot()
+		{
+			DataGridView grid = c.Control<DataGridView>("openFileDataGrid");
+			c.On(c.Main, () =>
+			{
+				((MainWindow)c.Main).addToGrid(TwoAddresses.Take(7).ToArray());
+				((MainWindow)c.Main).addToGrid(new[] { "Polska", "", "", "Gdańsk", "", "Długa", "1" });
+				grid.ClearSelection();
+			});
+			Press("goToGridLocationButton");
+			Assert.EndsWith("Grid is empty" + NL, c.Log);
+
+			c.On(c.Main, () => grid.Rows[1].Selected = true);
+			Press("goToGridLocationButton");
+			Assert.EndsWith("Object is not found" + NL, c.Log);
+
+			c.On(c.Main, () => grid.Rows[0].Selected = true);
+			Press("goToGridLocationButton");
+			Assert.Equal(51.764107, c.Number("latitudeNumericUpDown"), 6);
+			Assert.Equal(100, c.Number("altitudeNumericUpDown"));
+		}
+	}
+}
