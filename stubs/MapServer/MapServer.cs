@@ -30,7 +30,7 @@ namespace MapServerStub
 		static readonly string[] Layers = { "Cities", "Streets", "Selection", "Localize" };
 		static readonly string[] Projections = { "Geographic", "Mercator", "Transverse Mercator", "Lambert Conformal Conic", "Albers Equal Area", "Stereographic", "PUWG 1992", "PUWG 2000" };
 
-		public readonly Dictionary<string, Session> Sessions = new Dictionary<string, Session>();
+		readonly Dictionary<string, Session> sessions = new Dictionary<string, Session>();
 		readonly MapData data;
 		readonly string user, password;
 		readonly HttpListener listener = new HttpListener();
@@ -88,11 +88,6 @@ namespace MapServerStub
 			thread.Start();
 		}
 
-		public void Stop()
-		{
-			listener.Close();
-		}
-
 		void Handle(HttpListenerContext context)
 		{
 			HttpListenerResponse response = context.Response;
@@ -127,7 +122,7 @@ namespace MapServerStub
 		byte[] Answer(string path, SoapRequest request)
 		{
 			if (path == "/soap/MapServerPort" && request.Operation == "mcsGetDatabaseList")
-				return SoapReply.Response(PortNs, request.Operation, "mcsResult",
+				return Reply(PortNs, request.Operation, "mcsResult",
 					Result("GetDatabaseList", 1).Add("DatabaseList", SoapArray.Strings(new[] { data.FileName })));
 			Func<SoapRequest, Session, object> operation;
 			if (path != "/soap/IMapCenterService" || !operations.TryGetValue(request.Operation, out operation))
@@ -135,11 +130,18 @@ namespace MapServerStub
 			Session session = null;
 			if (Array.IndexOf(Sessionless, request.Operation) < 0)
 			{
-				Sessions.TryGetValue(request.Str(null, "SessionID"), out session);
+				sessions.TryGetValue(request.Str(null, "SessionID"), out session);
 				if (session == null)
-					return SoapReply.Response(ServiceNs, request.Operation, "return", Failure(request.Operation, UnknownSession));
+					return Reply(ServiceNs, request.Operation, "return", Failure(request.Operation, UnknownSession));
 			}
-			return SoapReply.Response(ServiceNs, request.Operation, "return", operation(request, session));
+			return Reply(ServiceNs, request.Operation, "return", operation(request, session));
+		}
+
+		/// <summary>Writes the operation and its result code to the console, and the reply.</summary>
+		static byte[] Reply(string ns, string op, string resultName, object result)
+		{
+			Console.WriteLine(op + " " + (result is SoapStruct ? ((SoapStruct)result).Fields[0].Value : result));
+			return SoapReply.Response(ns, op, resultName, result);
 		}
 
 		/// <summary>The error reply of an operation: an int code, or its result structure with that SoapResult.</summary>
@@ -173,13 +175,13 @@ namespace MapServerStub
 		object CreateSessionID(SoapRequest request, Session none)
 		{
 			string id = Guid.NewGuid().ToString("N");
-			Sessions.Add(id, new Session());
+			sessions.Add(id, new Session());
 			return Result("CreateSessionID", 1).Add("SessionID", id);
 		}
 
 		object DropSession(SoapRequest request, Session session)
 		{
-			Sessions.Remove(request.Str(null, "SessionID"));
+			sessions.Remove(request.Str(null, "SessionID"));
 			return 1;
 		}
 
@@ -256,21 +258,34 @@ namespace MapServerStub
 				.Add("CityAdmNames", new SoapArray("xsd:string[]", page.ConvertAll(c => (object)SoapArray.Strings(new[] { c.Country, c.County, c.District, c.Commune }))));
 		}
 
+		/// <summary>The found result whose index the request gives as parameter name, or null when there is none.</summary>
+		static T Found<T>(SoapRequest r, string name, List<T> results) where T : class
+		{
+			int index = r.Int(null, name);
+			return index < 0 || index >= results.Count ? null : results[index];
+		}
+
+		/// <summary>Makes shape the session's selection and answers its bounding rect.</summary>
+		static object Select(SoapRequest r, Session session, GeoPoint[] shape)
+		{
+			if (shape == null)
+				return Result(r.Operation, NotFound);
+			session.Selection = shape;
+			return Result(r.Operation, 1).Add("BoundingRect", Rect(shape));
+		}
+
 		object SearchAddCityToSelection(SoapRequest r, Session session)
 		{
-			int index = r.Int(null, "CityNum");
-			if (index < 0 || index >= session.FoundCities.Count)
-				return Result(r.Operation, NotFound);
-			session.Selection = session.FoundCities[index].Outline;
-			return Result(r.Operation, 1).Add("BoundingRect", Rect(session.Selection));
+			City city = Found(r, "CityNum", session.FoundCities);
+			return Select(r, session, city == null ? null : city.Outline);
 		}
 
 		object SearchSelectItems(SoapRequest r, Session session)
 		{
-			int index = r.Int(null, "CityIndex");
-			if (index < 0 || index >= session.FoundCities.Count)
+			City city = Found(r, "CityIndex", session.FoundCities);
+			if (city == null)
 				return Result(r.Operation, NotFound);
-			session.FoundStreets = data.StreetsOf(session.FoundCities[index], r.Str(null, "Prefix"));
+			session.FoundStreets = data.StreetsOf(city, r.Str(null, "Prefix"));
 			return Result(r.Operation, 1).Add("ResultCount", session.FoundStreets.Count);
 		}
 
@@ -281,17 +296,14 @@ namespace MapServerStub
 
 		object SearchAddObjectToSelection(SoapRequest r, Session session)
 		{
-			int index = r.Int(null, "ObjectNum");
-			if (index < 0 || index >= session.FoundStreets.Count)
-				return Result(r.Operation, NotFound);
-			session.Selection = session.FoundStreets[index].Line;
-			return Result(r.Operation, 1).Add("BoundingRect", Rect(session.Selection));
+			Street street = Found(r, "ObjectNum", session.FoundStreets);
+			return Select(r, session, street == null ? null : street.Line);
 		}
 
 		object SearchAddStreetWithNumToSelection(SoapRequest r, Session session)
 		{
-			int index = r.Int(null, "StreetNum");
-			GeoPoint? point = index < 0 || index >= session.FoundStreets.Count ? null : session.FoundStreets[index].PointOf(r.Str(null, "Numeration"));
+			Street street = Found(r, "StreetNum", session.FoundStreets);
+			GeoPoint? point = street == null ? null : street.PointOf(r.Str(null, "Numeration"));
 			if (point == null)
 				return Result(r.Operation, NotFound);
 			session.Selection = new[] { point.Value };

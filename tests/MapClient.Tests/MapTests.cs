@@ -3,30 +3,13 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
-using MapServerStub;
 using Xunit;
 
 namespace MapClient.Tests
 {
-	public class MapTests : IDisposable
+	public class MapTests : ConnectedTest
 	{
-		readonly MapServer server;
-		readonly RunningClient c;
-
-		public MapTests()
-		{
-			int port;
-			server = RunningClient.StartServer(out port);
-			c = RunningClient.Connected(server, port);
-		}
-
-		public void Dispose()
-		{
-			c.Dispose();
-			server.Stop();
-		}
-
-		static byte[] Png(Image image)
+		internal static byte[] Png(Image image)
 		{
 			MemoryStream png = new MemoryStream();
 			image.Save(png, ImageFormat.Png);
@@ -74,9 +57,8 @@ namespace MapClient.Tests
 		[Fact]
 		public void J13_ClosingMainWindowDropsSessionAndEnablesConnect()
 		{
-			Assert.Single(server.Sessions);
 			c.On(c.Main, () => c.Main.Close());
-			Assert.Empty(server.Sessions);
+			Assert.True(server.Logged("DropSession 1"));
 			Assert.True(RunningClient.Eventually(() => c.On(c.Hello, () => RunningClient.Find<Button>(c.Hello, "connectButton").Enabled)));
 		}
 

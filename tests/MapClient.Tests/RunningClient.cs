@@ -1,11 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using MapClient;
-using MapServerStub;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -49,15 +50,6 @@ namespace MapClient.Tests
 			return port;
 		}
 
-		/// <summary>Starts the stand-in map server on a free loopback port.</summary>
-		public static MapServer StartServer(out int port)
-		{
-			port = FreePort();
-			MapServer server = new MapServer(MapData.Load(Path.Combine(Path.GetDirectoryName(typeof(RunningClient).Assembly.Location), "mapdata.txt")), "user", "secret");
-			server.Start(port);
-			return server;
-		}
-
 		/// <summary>Types the address and password into the Hello Window and presses Connect.</summary>
 		public void Connect(string server, int port, string password)
 		{
@@ -78,7 +70,7 @@ namespace MapClient.Tests
 		}
 
 		/// <summary>A client connected to a started stand-in, its main window shown.</summary>
-		public static RunningClient Connected(MapServer server, int port)
+		public static RunningClient Connected(int port)
 		{
 			RunningClient c = new RunningClient();
 			c.Connect("127.0.0.1", port, "secret");
@@ -141,9 +133,64 @@ namespace MapClient.Tests
 		{
 			Form main = Main;
 			if (main != null && main.IsHandleCreated)
+			{
 				On(main, () => main.Close());
+				Eventually(() => main.IsDisposed);
+			}
 			On(Hello, () => Application.ExitThread());
 			thread.Join(5000);
+		}
+	}
+
+	/// <summary>A test with the stand-in started and a client connected to it.</summary>
+	public abstract class ConnectedTest : IDisposable
+	{
+		protected readonly StubServer server = new StubServer();
+		protected readonly RunningClient c;
+
+		protected ConnectedTest()
+		{
+			c = RunningClient.Connected(server.Port);
+		}
+
+		public void Dispose()
+		{
+			c.Dispose();
+			server.Dispose();
+		}
+	}
+
+	/// <summary>The stand-in map server started as its own process on a free loopback port, its console lines kept.</summary>
+	public sealed class StubServer : IDisposable
+	{
+		public readonly int Port = RunningClient.FreePort();
+		readonly Process process;
+		readonly List<string> lines = new List<string>();
+
+		public StubServer()
+		{
+			string exe = Path.Combine(Path.GetDirectoryName(typeof(StubServer).Assembly.Location), "MapServerStub.exe");
+			process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Port + " user secret") { UseShellExecute = false, RedirectStandardOutput = true });
+			process.OutputDataReceived += (sender, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
+			process.BeginOutputReadLine();
+			RunningClient.Eventually(() => Log.Length > 0);
+		}
+
+		/// <summary>What the server wrote: a line a call, its operation and its result code.</summary>
+		public string[] Log
+		{
+			get { lock (lines) return lines.ToArray(); }
+		}
+
+		public bool Logged(string line)
+		{
+			return RunningClient.Eventually(() => Array.IndexOf(Log, line) >= 0);
+		}
+
+		public void Dispose()
+		{
+			process.Kill();
+			process.WaitForExit();
 		}
 	}
 }

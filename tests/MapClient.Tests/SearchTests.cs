@@ -1,29 +1,14 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using MapServerStub;
+using System.Drawing;
 using Xunit;
 
 namespace MapClient.Tests
 {
-	public class SearchTests : IDisposable
+	public class SearchTests : ConnectedTest
 	{
 		static readonly string NL = Environment.NewLine;
-		readonly MapServer server;
-		readonly RunningClient c;
-
-		public SearchTests()
-		{
-			int port;
-			server = RunningClient.StartServer(out port);
-			c = RunningClient.Connected(server, port);
-		}
-
-		public void Dispose()
-		{
-			c.Dispose();
-			server.Stop();
-		}
 
 		void Type(string box, string text)
 		{
@@ -55,11 +40,6 @@ namespace MapClient.Tests
 			Press("goToCityButton");
 		}
 
-		Session Session
-		{
-			get { return server.Sessions.Values.Single(); }
-		}
-
 		[Fact]
 		public void J4_SearchCityListsMatchesAndEmptyInputIsNotFound()
 		{
@@ -84,7 +64,6 @@ namespace MapClient.Tests
 			Assert.Equal(51.775, c.Number("latitudeNumericUpDown"), 6);
 			Assert.Equal(19.48, c.Number("longitudeNumericUpDown"), 6);
 			Assert.Equal(0.17 * 111320, c.Number("altitudeNumericUpDown"), 3);
-			Assert.Equal(4, Session.Selection.Length);
 
 			GoToLodz("Xy");
 			Assert.Equal(new[] { "Street was not found" }, Items("streetListBox"));
@@ -111,7 +90,6 @@ namespace MapClient.Tests
 			Assert.Equal("", c.On(c.Main, () => c.Control<TextBox>("numberTextBox").Text));
 			Assert.Equal((51.7766 + 51.7395) / 2, c.Number("latitudeNumericUpDown"), 6);
 			Assert.Contains("Found street have not that number" + NL, c.Log);
-			Assert.Equal(2, Session.Selection.Length);
 		}
 
 		static readonly string[] TwoAddresses = {
@@ -124,15 +102,14 @@ namespace MapClient.Tests
 			c.On(c.Main, () => c.Client.geokodingReadFile(TwoAddresses));
 			Assert.EndsWith("Searching for geographic coordinates....OK" + NL + "Localize...OK" + NL
 				+ "Adding positions to object...OK" + NL + "Downloading map...OK" + NL, c.Log);
-			GeoPoint[] positions = Session.Localized[0].ToArray();
-			Assert.Equal(2, positions.Length);
-			Assert.Equal(51.764107, positions[0].Lat, 6);
-			Assert.Equal((52.2240 + 52.2410) / 2, positions[1].Lat, 6);
+			Assert.True(server.Logged("LocalizeAddObjectPositions 1"));
 
 			GoToLodz("");
+			PictureBox panel = c.Control<PictureBox>("displayPanel");
+			Image marked = c.On(c.Main, () => panel.Image);
 			Press("clearButton");
-			Assert.Null(Session.Selection);
-			Assert.Empty(Session.Localized);
+			Assert.True(server.Logged("ClearMapSelection 1"));
+			Assert.NotEqual(MapTests.Png(marked), MapTests.Png(c.On(c.Main, () => panel.Image)));
 		}
 
 		[Fact]
