@@ -75,6 +75,10 @@ namespace MapClient.Tests
 			RunningClient c = new RunningClient();
 			c.Connect("127.0.0.1", port, "secret");
 			c.WaitForMainWindow();
+			// Mono's one caret blinks on a timer that both windows' threads touch; with the focus on
+			// buttons no caret blinks while the test drives the two threads at full speed.
+			c.On(c.Main, () => c.Control<Button>("refreshButton").Focus());
+			c.On(c.Hello, () => Find<Button>(c.Hello, "hideButton").Focus());
 			return c;
 		}
 
