@@ -68,7 +68,7 @@ namespace MapServerStub
 			};
 		}
 
-		/// <summary>Listens on http://127.0.0.1:port/ and http://localhost:port/ until Stop.</summary>
+		/// <summary>Listens on http://127.0.0.1:port/ and http://localhost:port/ for as long as the program runs.</summary>
 		public void Start(int port)
 		{
 			listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
