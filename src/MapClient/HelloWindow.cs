@@ -344,10 +344,11 @@ namespace MapClient
 		/// <param name="e">Argumenty zdarzenia, pozwalające anulować zamknięcie okna</param>
 		private void HelloWindow_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			// While Connect is disabled, whether connecting or connected, closing only hides this
-			// window. This window owns the application's message loop, so closing it would end the
-			// program. Once Connect is enabled again, closing ends the application.
-			if(!connectButton.Enabled)
+			// While Connect is disabled, whether connecting or connected, the user's closing only
+			// hides this window. This window owns the application's message loop, so closing it would
+			// end the program. Once Connect is enabled again, or when Windows or the application
+			// itself closes it, closing ends the application.
+			if(!connectButton.Enabled && e.CloseReason == CloseReason.UserClosing)
 			{
 				this.Hide();
 				e.Cancel = true;

@@ -289,6 +289,7 @@ namespace MapClient
 			else
 			{
 				helloWindow.addMessageLine("Error: " + renderResult.SoapResult + "");
+				mainWindow.Cursor = Cursors.Default;
 			}
 		}
 
@@ -556,7 +557,8 @@ namespace MapClient
 				while (line != null)
 				{
 					line = fileReader.ReadLine();
-					if (line != null)
+					// A blank line holds no address and is skipped.
+					if (!String.IsNullOrWhiteSpace(line))
 						lines.Add(line);
 				}
 				fileReader.Close();
@@ -567,10 +569,9 @@ namespace MapClient
 				int whichWord = 0;
 				for (int i = 0; i < lines.Count; i++)
 				{
-					// Each line must hold at least seven fields separated by semicolons. A shorter
-					// line throws IndexOutOfRangeException, and fields past the seventh are
-					// dropped.
-					words = lines[i].Split(';');
+					// Each line holds seven fields separated by semicolons. A shorter line gets
+					// empty fields for the missing ones, and fields past the seventh are dropped.
+					words = (lines[i] + ";;;;;;").Split(';');
 					wordsToGeocoding[whichWord] = words[0];
 					wordsToGeocoding[whichWord + 1] = words[1];
 					wordsToGeocoding[whichWord + 2] = words[2];

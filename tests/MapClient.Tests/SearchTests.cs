@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
@@ -110,6 +113,37 @@ namespace MapClient.Tests
 			Press("clearButton");
 			Assert.True(server.Logged("ClearMapSelection 1"));
 			Assert.NotEqual(MapTests.Png(marked), MapTests.Png(c.On(c.Main, () => panel.Image)));
+		}
+
+		[Fact]
+		public void J11_OpenFileSkipsBlankLinesAndGivesShortLinesEmptyFields()
+		{
+			string path = Path.Combine(Path.GetTempPath(), "addresses.csv");
+			File.WriteAllText(path, "Polska;łódzkie;Łódź;Łódź;90-001;Piotrkowska;100\r\n"
+				+ "Polska;mazowieckie;Warszawa;Warszawa;00-001;Marszałkowska\r\n\r\n", Encoding.GetEncoding("Windows-1250"));
+			c.Main.BeginInvoke(new MethodInvoker(c.Client.openFile));
+			Form dialog = null;
+			Assert.True(RunningClient.Eventually(() => (dialog = c.On(c.Main, () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Open file"))) != null));
+			// Mono's dialog: the file name is typed into its one empty plain ComboBox, then Open is pressed.
+			c.On(dialog, () =>
+			{
+				All(dialog).OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && box.Text == "").Text = path;
+				All(dialog).OfType<Button>().First(button => button.Text == "Open").PerformClick();
+			});
+			Assert.True(server.Logged("LocalizeAddObjectPositions 1"));
+			DataGridView grid = c.Control<DataGridView>("openFileDataGrid");
+			Assert.Equal(2, c.On(c.Main, () => grid.Rows.Count));
+			Assert.Equal(new[] { "Warszawa", "Marszałkowska", "" }, c.On(c.Main, () => new[] { 3, 5, 6 }.Select(i => (string)grid.Rows[1].Cells[i].Value).ToArray()));
+		}
+
+		static IEnumerable<Control> All(Control parent)
+		{
+			foreach (Control child in parent.Controls)
+			{
+				yield return child;
+				foreach (Control grandchild in All(child))
+					yield return grandchild;
+			}
 		}
 
 		[Fact]
