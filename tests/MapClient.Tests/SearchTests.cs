@@ -133,7 +133,7 @@ namespace MapClient.Tests
 			Assert.True(server.Logged("LocalizeAddObjectPositions 1"));
 			DataGridView grid = c.Control<DataGridView>("openFileDataGrid");
 			Assert.Equal(2, c.On(c.Main, () => grid.Rows.Count));
-			Assert.Equal(new[] { "Warszawa", "Marszałkowska", "" }, c.On(c.Main, () => new[] { 3, 5, 6 }.Select(i => (string)grid.Rows[1].Cells[i].Value).ToArray()));
+			Assert.Equal(TwoAddresses.Skip(7), c.On(c.Main, () => ((MainWindow)c.Main).getFromOpenFileDataGrid(1)));
 		}
 
 		static IEnumerable<Control> All(Control parent)
